@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine): objects, components and the transform hierarchy,
 // with only the members the game's scripts, its start and the host loop use.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
