@@ -102,12 +102,6 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Runs frames until the given number of seconds of unscaled frame time have passed.</summary>
-		public static void Run(float seconds)
-		{
-			for (float t = 0; t < seconds; t += frame_time) Step();
-		}
-
 		internal static void destroy_later(GameObject go, float at)
 		{
 			destroys.Add(new KeyValuePair<GameObject, float>(go, at));

@@ -61,6 +61,12 @@ public abstract class GameTest : IDisposable
 		for (int i = 0; i < n; i++) PlayerLoop.Step();
 	}
 
+	/// <summary>Runs frames for the given seconds at timeScale 1.</summary>
+	protected static void seconds(float time)
+	{
+		for (float t = 0; t < time; t += PlayerLoop.frame_time) PlayerLoop.Step();
+	}
+
 	protected static bool shown(string name)
 	{
 		return GameObject.Find(name) != null;

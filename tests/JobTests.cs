@@ -274,7 +274,7 @@ public class JobTests : GameTest
 		Camera camera = GameObject.Find("Camera_game").GetComponent<Camera>();
 		Color start = camera.backgroundColor;
 
-		PlayerLoop.Run(6);
+		seconds(6);
 
 		Assert.NotEqual(start, camera.backgroundColor);
 	}
@@ -286,16 +286,16 @@ public class JobTests : GameTest
 		MovingObstacle obstacle = GameObject.Find("MovingObstacle").GetComponent<MovingObstacle>();
 		Transform moving = obstacle.transform;
 
-		PlayerLoop.Run(0.5f);
+		seconds(0.5f);
 		Assert.True(moving.position.x < -1);
 		Assert.True(moving.eulerAngles.z > 0);
 
 		float spin = moving.eulerAngles.z;
-		PlayerLoop.Run(1);
+		seconds(1);
 		Assert.True(moving.position.x > 0);
 		Assert.True(moving.eulerAngles.z < spin);
 
-		PlayerLoop.Run(1);
+		seconds(1);
 		Assert.Equal(0, obstacle.point);
 		Assert.True(obstacle.moveDir.x < 0);
 	}
@@ -336,9 +336,9 @@ public class JobTests : GameTest
 		Assert.False(flash.enabled);
 
 		flash.enabled = true;
-		PlayerLoop.Run(0.4f);
+		seconds(0.4f);
 		Assert.Equal(Color.red, flash.SpriteRenderer_01.color);
-		PlayerLoop.Run(0.36f);
+		seconds(0.36f);
 		Assert.Equal(Color.blue, flash.SpriteRenderer_01.color);
 
 		flash.handle_stop();
@@ -376,9 +376,9 @@ public class JobTests : GameTest
 		Assert.False(shown("Panel_loading"));
 
 		any("Panel_jifei_not_succeed").SetActive(true);
-		PlayerLoop.Run(2.9f);
+		seconds(2.9f);
 		Assert.True(shown("Panel_jifei_not_succeed"));
-		PlayerLoop.Run(0.2f);
+		seconds(0.2f);
 		Assert.DoesNotContain(PlayerLoop.allObjects, go => go.name == "Panel_jifei_not_succeed");
 	}
 }

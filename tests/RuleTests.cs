@@ -47,10 +47,10 @@ public class RuleTests : GameTest
 		Assert.Equal(1, IAPTools.nowBuyItemOrder);
 		Assert.True(shown("Panel_buying"));
 
-		PlayerLoop.Run(24.9f);
+		seconds(24.9f);
 		Assert.True(IAPTools.isNowBuying);
 
-		PlayerLoop.Run(0.2f);
+		seconds(0.2f);
 		Assert.False(IAPTools.isNowBuying);
 		Assert.False(IAPTools.isBuySuccessful);
 		Assert.False(shown("Panel_buying"));
@@ -110,12 +110,12 @@ public class RuleTests : GameTest
 		Color start = camera.backgroundColor;
 
 		run.play = false;
-		PlayerLoop.Run(6);
+		seconds(6);
 		Assert.Equal(start, camera.backgroundColor);
 
 		run.play = true;
 		run.gameOver = true;
-		PlayerLoop.Run(6);
+		seconds(6);
 		Assert.Equal(start, camera.backgroundColor);
 	}
 }
