@@ -23,8 +23,8 @@ public class MovingObstacle : MonoBehaviour
 
     void FixedUpdate()
     {
-        // Past the last waypoint, the else branch resets point to 0, looping the patrol.
-        if(this.point < wayPoint.Count && wayPoint.Count >= 1)
+        // Before the first or past the last waypoint, the else branch resets point to 0, looping the patrol.
+        if(this.point >= 0 && this.point < wayPoint.Count && wayPoint.Count >= 1)
         {
             moveDir = wayPoint[point].transform.position - this.transform.position;
             distance = moveDir.magnitude;

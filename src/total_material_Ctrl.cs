@@ -73,12 +73,11 @@ public class total_material_Ctrl : MonoBehaviour {
 
     private void update_X_Y_pingPong()
     {
-        // PingPong moves between 0 and X_max_value. Subtracting 40 gives a range of -40 to 40 with
-        // the default of 80, which keeps the offset centred on zero; if X_max_value changes, the
-        // 40 must change with it.
+        // PingPong moves between 0 and X_max_value. Subtracting half of it keeps the offset centred
+        // on zero: -40 to 40 with the default of 80.
         float tmp_X = Mathf.PingPong(Time.time * lerp_speed_X, X_max_value);
 
-        tmp_X = tmp_X - 40;
+        tmp_X = tmp_X - X_max_value / 2;
 
         // Y moves between 0 and Y_max_value, 0 to 45 by default, at lerp_speed_Y units per second.
         float tmp_Y = Mathf.PingPong(Time.time * lerp_speed_Y, Y_max_value);

@@ -298,6 +298,12 @@ public class JobTests : GameTest
 		seconds(1);
 		Assert.Equal(0, obstacle.point);
 		Assert.True(obstacle.moveDir.x < 0);
+
+		// Left at the default targetPoint of 0, it starts from the first waypoint.
+		MovingObstacle from_default = new GameObject("from_default").AddComponent<MovingObstacle>();
+		from_default.wayPoint = obstacle.wayPoint;
+		seconds(0.5f);
+		Assert.True(from_default.transform.position.x < -1);
 	}
 
 	[Fact]
